@@ -1,9 +1,6 @@
 using System.Windows.Controls;
-using DevExpress.Data.Filtering;
 using DevExpress.Xpf.Grid;
 using Newtonsoft.Json;
-using Welnevel.Ted.Editor.Resource;
-using Welnevel.Ted.Editor.ViewModels.Widgets.Results;
 
 namespace Welnevel.Ted.Editor.Widgets.Info {
     /// <summary>
