@@ -1,11 +1,11 @@
 // A stand-in for the DevExpress WPF grid, which no registry here serves: only the members that the
 // widgets use, built on WPF's own DataGrid so that their code runs through it.
 using System;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Markup;
-using System.Windows;
 
 [assembly: XmlnsDefinition("http://schemas.devexpress.com/winfx/2008/xaml/grid", "DevExpress.Xpf.Grid")]
 
